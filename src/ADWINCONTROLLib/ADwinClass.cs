@@ -394,18 +394,21 @@ namespace ADWINCONTROLLib
         [global::System.Runtime.InteropServices.DispIdAttribute(103)]
         public virtual extern void GetFifo_Packed_Long_SA([global::System.Runtime.InteropServices.InAttribute()] int FifoNo, ref global::System.Array Data, [global::System.Runtime.InteropServices.InAttribute()] int Count);
 
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(105)]
-        public virtual extern float get_FPar_([global::System.Runtime.InteropServices.InAttribute()] int Index);
-
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [global::System.Runtime.InteropServices.DispIdAttribute(105)]
-        public virtual extern void set_FPar_([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] float pVal);
+        [global::System.Runtime.CompilerServices.IndexerNameAttribute("FPar_")]
+        public virtual extern float this[[global::System.Runtime.InteropServices.InAttribute()] int Index]
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(107)]
         public virtual extern void Get_Dev_ID(out int Array);
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::ADWINCONTROLLib._ICADwinEvents_ErrorOccurEventHandler ErrorOccur;
     }
 }
