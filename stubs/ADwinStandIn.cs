@@ -89,18 +89,23 @@ namespace ADwinStandIn
         private static double[] Read(Array array, int count) =>
             Enumerable.Range(array.GetLowerBound(0), Math.Max(count, 0)).Select(i => Convert.ToDouble(array.GetValue(i))).ToArray();
 
+        // Whether Count values from Startindex (1-based) on fall inside the array.
+        private bool Fits(double[] array, int start, int count, int code, string function) =>
+            array != null && Check(start >= 1 && count >= 0 && start - 1 + count <= array.Length, code, function);
+
         private IList<double> Segment(double[] array, int start, int count, int code, string function) =>
-            array != null && Check(start >= 1 && count >= 0 && start - 1 + count <= array.Length, code, function)
-                ? new ArraySegment<double>(array, start - 1, count) : (IList<double>)new double[0];
+            Fits(array, start, count, code, function) ? new ArraySegment<double>(array, start - 1, count) : (IList<double>)new double[0];
 
         private void Store(double[] array, int start, double[] values, int count, int code, string function)
         {
-            if (array != null && Check(start >= 1 && count >= 0 && start - 1 + count <= array.Length, code, function))
+            if (Fits(array, start, count, code, function))
                 values.CopyTo(array, start - 1);
         }
 
+        private bool Numbered(int no, string function) => Check(no >= 1 && no <= 200, 6, function);
+
         private double[] DataArray(int no, string function) =>
-            !Check(no >= 1 && no <= 200, 6, function) ? null : Data.TryGetValue(no, out var array) ? array : new double[0];
+            !Numbered(no, function) ? null : Data.TryGetValue(no, out var array) ? array : new double[0];
 
         private IList<double> GetData(int no, int start, int count, [CallerMemberName] string function = null) =>
             Segment(DataArray(no, function), start, count, 7, function);
@@ -110,7 +115,7 @@ namespace ADwinStandIn
 
         private Queue<double> Fifo(int no, string function)
         {
-            if (!Check(no >= 1 && no <= 200, 6, function))
+            if (!Numbered(no, function))
                 return null;
             if (!fifos.TryGetValue(no, out var fifo))
                 fifos[no] = fifo = new Queue<double>();
