@@ -387,7 +387,7 @@ namespace ADWINCONTROLLib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)0x40)]
         [global::System.Runtime.InteropServices.DispIdAttribute(102)]
-        public virtual extern void GetFifo_Packed_Short_SA([global::System.Runtime.InteropServices.InAttribute()] int FifoNo, [global::System.Runtime.InteropServices.InAttribute()] ref global::System.Array Data, [global::System.Runtime.InteropServices.InAttribute()] int Count);
+        public virtual extern void GetFifo_Packed_Short_SA([global::System.Runtime.InteropServices.InAttribute()] int FifoNo, ref global::System.Array Data, [global::System.Runtime.InteropServices.InAttribute()] int Count);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)0x40)]

@@ -281,7 +281,7 @@ namespace ADWINCONTROLLib
 		void GetFifo_Packed_Long([In] int FifoNo, out int Data, [In] int Count) ;
 		
 		[DispId(102), TypeLibFunc(TypeLibFuncFlags.FHidden)]
-		void GetFifo_Packed_Short_SA([In] int FifoNo, [In] ref Array Data, [In] int Count) ;
+		void GetFifo_Packed_Short_SA([In] int FifoNo, ref Array Data, [In] int Count) ;
 		
 		[DispId(103), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void GetFifo_Packed_Long_SA([In] int FifoNo, ref Array Data, [In] int Count) ;
