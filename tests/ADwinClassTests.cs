@@ -7,8 +7,8 @@ using ADWINCONTROLLib;
 using ADwinStandIn;
 using Xunit;
 
-// One test a job of ../shared/JOBS.md, each through the ADwinClass that activation returns, then the event provider's rules.
-public sealed class JobTests : IDisposable
+// One test for each thing a program does with the library, each through the ADwinClass that activation returns, then the event provider's rules.
+public sealed class ADwinClassTests : IDisposable
 {
     private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
     private readonly List<string> errors = new List<string>();
@@ -18,7 +18,7 @@ public sealed class JobTests : IDisposable
         ProcessorType = 11, DeviceNo = 336, SerialNo = 123456, DeviceId = 77, Password = "secret", Memory = 100000,
     });
 
-    public JobTests() => Events().ErrorOccur += (function, code) => errors.Add($"{function} {code}");
+    public ADwinClassTests() => Events().ErrorOccur += (function, code) => errors.Add($"{function} {code}");
 
     public void Dispose() => Directory.Delete(folder, true);
 
